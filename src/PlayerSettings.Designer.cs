@@ -81,7 +81,7 @@ namespace TryxWin
             // 
             this.numericUpDownLevel.Location = new System.Drawing.Point(70, 67);
             this.numericUpDownLevel.Maximum = new decimal(new int[] {
-            6,
+            7,
             0,
             0,
             0});

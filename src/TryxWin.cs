@@ -379,6 +379,9 @@ namespace TryxWin
         /// </summary>
         private void TryxWin_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Ends a game whose human player is waiting in Pick.
+            backgroundGame.CancelAsync();
+            _Chosen.Set();
             _Players[0].Save(_Player1FilePath);
             _Players[1].Save(_Player2FilePath);
         }
