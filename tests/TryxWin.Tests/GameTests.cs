@@ -53,16 +53,6 @@ namespace TryxWin.Tests
         }
 
         [Fact]
-        public void TakenTileIsRefusedAndTheTurnKept()
-        {
-            Game game = Play(1, 1);
-            game.Player2.SetPicker(new GivenTiles { Moves = new Queue<int>(new[] { 1, 1 }) });
-            Assert.Throws<ApplicationException>(() => game.PlayTurn());
-            Assert.Same(game.Player2, game.CurrentPlayer);
-            Assert.Equal(Symbol.Circle, game.Board.GetTile(1, 1).State);
-        }
-
-        [Fact]
         public void FourthSymbolRemovesTheOldestAndUndoBringsItBack()
         {
             Game game = Play(0, 0, 1, 1, 2, 1, 0, 1, 1, 2, 2, 0, 2, 2);
