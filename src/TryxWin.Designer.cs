@@ -67,7 +67,7 @@ namespace TryxWin
             this.toolStripButtonNewGame.Name = "toolStripButtonNewGame";
             this.toolStripButtonNewGame.Size = new System.Drawing.Size(23, 22);
             this.toolStripButtonNewGame.Text = "Start new game";
-            this.toolStripButtonNewGame.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.toolStripButtonNewGame.Click += new System.EventHandler(this.toolStripButtonNewGame_Click);
             // 
             // toolStripButtonUndo
             // 

@@ -154,7 +154,7 @@ namespace TryxWin
             player.SetPicker(picker);
             player.Symbol = winplayer.Symbol;
         }
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void toolStripButtonNewGame_Click(object sender, EventArgs e)
         {
             // Starting while the worker is busy would make RunWorkerAsync throw, and two loops
             // would share one game.
